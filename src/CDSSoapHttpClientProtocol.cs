@@ -41,6 +41,12 @@ namespace SyteLio {
         /// <remarks/>
         internal static CDSSoapHttpClientProtocol.UTInvokeAsync UTInvokeAsyncHandler;
         
+        /// <summary>
+        /// The method name and parameters of each call that BeginInvoke started, so that EndInvoke
+        /// can send it again; an entry goes when its IAsyncResult is collected.
+        /// </summary>
+        private System.Runtime.CompilerServices.ConditionalWeakTable<System.IAsyncResult, System.Tuple<string, object[]>> begunCalls = new System.Runtime.CompilerServices.ConditionalWeakTable<System.IAsyncResult, System.Tuple<string, object[]>>();
+        
         /// <remarks/>
         internal CDSSoapHttpClientProtocol() {
         }
@@ -72,7 +78,7 @@ namespace SyteLio {
                     return UTBeginInvokeHandler(callback);
                 }
                 else {
-                    return base.BeginInvoke(methodName, parameters, callback, asyncState);
+                    return Begun(base.BeginInvoke(methodName, parameters, callback, asyncState), methodName, parameters);
                 }
             }
             catch(System.Net.WebException e) {
@@ -92,13 +98,18 @@ namespace SyteLio {
                         return UTBeginInvokeHandler(callback);
                     }
                     else {
-                        return base.BeginInvoke(methodName, parameters, callback, asyncState);
+                        return Begun(base.BeginInvoke(methodName, parameters, callback, asyncState), methodName, parameters);
                     }
                 }
                 else  {
                     throw;
                 }
             }
+        }
+
+        private System.IAsyncResult Begun(System.IAsyncResult asyncResult, string methodName, object[] parameters) {
+            begunCalls.Add(asyncResult, System.Tuple.Create(methodName, parameters));
+            return asyncResult;
         }
 
         protected object[] NoExceptionEndInvoke(System.IAsyncResult asyncResult) {
@@ -125,13 +136,17 @@ namespace SyteLio {
                 if ((e == null) || (e.Response == null)) throw;
                 System.Net.HttpWebResponse r = e.Response as System.Net.HttpWebResponse;
                 if (((r != null) && (r.StatusCode >= System.Net.HttpStatusCode.BadRequest))) {
-                    // The retry below passes in the same asyncResult as the first attempt.
+                    // The first attempt is over, so the retry below sends the call that BeginInvoke
+                    // started again, and waits for its answer.
+                    r.Close();
                     Refresh();
                     if (UnitTestingEnabled) {
                         return UTEndInvokeHandler();
                     }
                     else {
-                        return base.EndInvoke(asyncResult);
+                        System.Tuple<string, object[]> call;
+                        begunCalls.TryGetValue(asyncResult, out call);
+                        return base.Invoke(call.Item1, call.Item2);
                     }
                 }
                 else  {
@@ -167,7 +182,8 @@ namespace SyteLio {
                 System.Net.HttpWebResponse r = e.Response as System.Net.HttpWebResponse;
                 if (((r != null) && (r.StatusCode >= System.Net.HttpStatusCode.BadRequest))) {
                     // Refresh runs before the second Invoke, so that attempt uses the current Url
-                    // and state.
+                    // and state. The failed response is closed first, to free its connection.
+                    r.Close();
                     Refresh();
                     if (UnitTestingEnabled) {
                         return UTInvokeHandler(this.Url, methodName);

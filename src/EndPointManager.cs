@@ -339,9 +339,11 @@ namespace SyteLio
       String[] entries = cdsRedirects.Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
 
       // Redirect entries and the proxy are rebuilt from each page, unlike the data-center mapping,
-      // which is only added to.
-      redirectEntries_.Clear();
-      proxyUrl = null;
+      // which is only added to. All three are built aside and then swapped in, so a reader on
+      // another thread sees either the old page or the new one, never a half-built one.
+      List<KeyValuePair<String, String>> redirectEntries = new List<KeyValuePair<String, String>>();
+      String proxy = null;
+      Dictionary<String, String> dataCenterMapping = new Dictionary<String, String>(dataCenterMapping_);
 
       foreach (String line in entries)
       {
@@ -363,7 +365,7 @@ namespace SyteLio
             string key = mapEntry.Substring(0, eqLoc).Trim();
             string val = mapEntry.Substring(eqLoc + 1).Trim();
             // A repeated key keeps the last value on the page.
-            dataCenterMapping_[key] = val;
+            dataCenterMapping[key] = val;
           }
         }
         else
@@ -383,7 +385,7 @@ namespace SyteLio
 
             if (leftSide == PROXY_REDIRECT)
             {
-              proxyUrl = rightSide;
+              proxy = rightSide;
             }
             else
             {
@@ -403,11 +405,15 @@ namespace SyteLio
               String siteDefaultUrl = rightSide;
 
               // Put the information in the Redirect Map
-              redirectEntries_.Add(new KeyValuePair<string, string>(hl7OID_String, siteDefaultUrl));
+              redirectEntries.Add(new KeyValuePair<string, string>(hl7OID_String, siteDefaultUrl));
             }
           }
         }
       }
+
+      redirectEntries_ = redirectEntries;
+      proxyUrl = proxy;
+      dataCenterMapping_ = dataCenterMapping;
     }
 
     // GetGlobalActiveUrl()
@@ -622,11 +628,19 @@ namespace SyteLio
         rw.Method = "GET";
         HttpWebResponse hwr = (HttpWebResponse)rw.GetResponse();
 
-        Stream strm = hwr.GetResponseStream();
-        // Read as ASCII, so bytes over 127 in the page become '?'.
-        StreamReader sr = new StreamReader(strm, ASCIIEncoding.ASCII);
-        retVal = sr.ReadToEnd();
-        sr.Close();
+        try
+        {
+          Stream strm = hwr.GetResponseStream();
+          // Read as ASCII, so bytes over 127 in the page become '?'.
+          StreamReader sr = new StreamReader(strm, ASCIIEncoding.ASCII);
+          retVal = sr.ReadToEnd();
+          sr.Close();
+        }
+        finally
+        {
+          // Also when the read fails, so the response does not hold its connection.
+          hwr.Close();
+        }
       }
 
       return (retVal);

@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using Xunit;
 
 // The unit-testing switches of EndPointManager are static, so no test runs beside another.
@@ -69,6 +70,29 @@ namespace SyteLio.Tests
             Assert.Equal("http://empty:1", Manager("http://empty:1", "").GetGlobalActiveUrl());
 
             Assert.Throws<Exception>(() => EndPointManager.GetInstance("no-protocol/path"));
+        }
+
+        [Fact]
+        public void ReadersKeepTheRedirectWhileARefreshRuns()
+        {
+            var manager = Manager("http://race:1", "* = http://global:3\n~DC1 = http://dc1:3\n");
+            EndPointManager.EnableUnitTesting();
+            // As the timer does, on a pool thread.
+            var refreshing = Task.Run(() => { for (int i = 0; i < 2000; i++) manager.Refresh(); });
+            try
+            {
+                while (!refreshing.IsCompleted)
+                {
+                    Assert.Equal("http://global:3", manager.GetActiveUrl(Oid(Root + ".7.1")));
+                    Assert.Equal("http://dc1:3", manager.GetActiveUrlFromOid(Oid(Root + ".7.Media_DC1.1")));
+                    Assert.Equal(new[] { "http://dc1:3" }, manager.GetUrlList());
+                }
+            }
+            finally
+            {
+                refreshing.Wait();
+                EndPointManager.DisableUnitTesting();
+            }
         }
     }
 }

@@ -80,6 +80,7 @@ namespace SyteLio.Tests
         {
             string down = Start("down", 0, true);
             var client = ClientRedirectedTo(down);
+            var ending = ClientRedirectedTo(down);
 
             var failed = new TaskCompletionSource<getStoragePeriodCompletedEventArgs>();
             client.getStoragePeriodCompleted += (sender, e) => failed.SetResult(e);
@@ -95,6 +96,10 @@ namespace SyteLio.Tests
             File.WriteAllText(redirectFile, "* = " + healthy + "\n");
             Assert.Equal(30, client.getStoragePeriod());
             Assert.Equal(healthy + ServicePath, client.Url);
+
+            // Ending a call that failed sends it again, to the server of the refreshed page.
+            Assert.Equal("3.1.4", ending.EndgetServiceVersion(ending.BegingetServiceVersion(null, null)));
+            Assert.Equal(healthy + ServicePath, ending.Url);
         }
     }
 }
