@@ -399,13 +399,8 @@ namespace SyteLio
                 }
               }
 
-              // Site Prefix
-              String hl7OID_String = leftSide;
-              // Default URL for the given site
-              String siteDefaultUrl = rightSide;
-
-              // Put the information in the Redirect Map
-              redirectEntries.Add(new KeyValuePair<string, string>(hl7OID_String, siteDefaultUrl));
+              // Put the site prefix and the site's default URL in the Redirect Map
+              redirectEntries.Add(new KeyValuePair<string, string>(leftSide, rightSide));
             }
           }
         }
