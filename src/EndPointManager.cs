@@ -607,12 +607,12 @@ namespace SyteLio
         string timeVal = ConfigurationManager.AppSettings.Get("CdsLib_Redirect_RequestTimeout");
         if (!string.IsNullOrEmpty(timeVal))
         {
-          short ttlShort = 0;
+          short timeoutSeconds = 0;
           // The value is in seconds, from 1 to 60; 10 becomes 10000 ms. Anything else keeps 5000
           // ms.
-          if (Int16.TryParse(timeVal, out ttlShort) && (ttlShort > 0) && (ttlShort <= 60)) // Anything over a minute seems odd
+          if (Int16.TryParse(timeVal, out timeoutSeconds) && (timeoutSeconds > 0) && (timeoutSeconds <= 60)) // Anything over a minute seems odd
           {
-            rw.Timeout = ttlShort * 1000;
+            rw.Timeout = timeoutSeconds * 1000;
           }
           else
           {
